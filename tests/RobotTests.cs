@@ -1,5 +1,4 @@
 using System;
-using RobotInterface;
 using Xunit;
 
 namespace RobotInterface.Tests {
